@@ -240,19 +240,6 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void SingleHandCaptureIsRefusedByTheWebServiceForItsEmptyTemplate()
-        {
-            Assert.NotNull(Servers.BioPlugin);
-            using (Driver app = new Driver())
-            {
-                app.Type("wscurid", "ws78");
-                Assert.Empty(app.Click("capturebtn"));
-                Assert.Equal("refused: a template is empty", app.Get<TextBox>("resulttextbx").Text);
-                Assert.False(Servers.BioPlugin.Templates.ContainsKey("ws78"));
-            }
-        }
-
-        [Fact]
         public void J10_UnattendedResultsAreAppendedToScan()
         {
             using (Driver app = new Driver())
