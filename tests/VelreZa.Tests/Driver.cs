@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Services;
 using Xunit;
@@ -73,7 +72,6 @@ namespace VelreZa.Tests
         public void Dispose()
         {
             Form.Dispose();
-            Environment.SetEnvironmentVariable("BIOPLUG_FINGER", null);
         }
     }
 
