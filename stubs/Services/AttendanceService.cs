@@ -13,7 +13,7 @@ namespace Services
         string AttendanceEntry(string entryDate, string entryTime, string readerId, int id, string registrationNo);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
     public class AttendanceService : IAttendanceService
     {
         public readonly List<string> Entries = new List<string>();

@@ -13,7 +13,7 @@ namespace Services
         string Register(string leftTemplate, int leftFinger, string rightTemplate, int rightFinger, string ID, int locationID);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
     public class BioPluginService : BioPluginServiceSoap
     {
         public readonly Dictionary<string, string[]> Templates = new Dictionary<string, string[]>();
