@@ -26,8 +26,10 @@ namespace VelreZa
             bioplugactx.OnChange += new System.EventHandler(this.bioplugactx_OnChange);
             bioplugactx.OnVerify += new System.EventHandler(this.bioplugactx_OnVerify);
             bioplugactx.OnScan += new System.EventHandler(this.bioplugactx_OnScan);
-            // Captures go to wscaptureevnt, so each capture also triggers a remote registration.
+            // Captures go to wscaptureevnt, so each capture with an id in wscurid also triggers a
+            // remote registration, and to bioplugactx_OnCapture, which shows them.
             bioplugactx.OnCapture += new System.EventHandler(this.wscaptureevnt);
+            bioplugactx.OnCapture += new System.EventHandler(this.bioplugactx_OnCapture);
             this.bioplugactx.SetImageDisplayMode();
         }
 
@@ -129,16 +131,16 @@ namespace VelreZa
         /// Runs when the plugin reports an identify result. The result text is parsed as a number,
         /// and only a positive value posts an attendance entry; zero or a negative value shows
         /// nothing. For example, result "42" with RegistrationNo "A7" calls AttendanceEntry with
-        /// three empty strings, 42 and "A7". A non-numeric result makes Convert.ToInt32 throw a
-        /// FormatException, while a null result parses to 0 and is skipped.
+        /// three empty strings, 42 and "A7". A non-numeric or null result counts as 0 and is skipped.
         /// </summary>
         private void bioplugactx_OnIdentify(object sender, EventArgs e)
         {
             String gotregno = this.bioplugactx.RegistrationNo;
-            Int32 gotsubid = Convert.ToInt32(this.bioplugactx.result);            
-            if(Convert.ToInt32(this.bioplugactx.result)>0)
+            Int32 gotsubid;
+            Int32.TryParse(this.bioplugactx.result, out gotsubid);
+            if(gotsubid>0)
             {
-                String attendanceresult = attendanceServiceClient.AttendanceEntry(String.Empty, String.Empty, String.Empty, Convert.ToInt32(this.bioplugactx.result), gotregno);
+                String attendanceresult = attendanceServiceClient.AttendanceEntry(String.Empty, String.Empty, String.Empty, gotsubid, gotregno);
                 System.Windows.Forms.MessageBox.Show(attendanceresult);
             }
         }
@@ -205,9 +207,11 @@ namespace VelreZa
         }
         private void varifyfingerdata_Click(object sender, EventArgs e)
         {
-            // RegistrationNo has to hold a whole number from -32768 to 32767. Convert.ToInt16
-            // throws a FormatException on other text and an OverflowException above that range.
-            this.bioplugactx.VerifyFingerData(this.bioplugactx.GetFingerData(),Convert.ToInt16(this.bioplugactx.RegistrationNo));
+            // RegistrationNo holds the capture size. Other text, such as the empty RegistrationNo of
+            // an identify with no match, or a number outside -32768 to 32767, counts as 0.
+            Int16 capturesize;
+            Int16.TryParse(this.bioplugactx.RegistrationNo, out capturesize);
+            this.bioplugactx.VerifyFingerData(this.bioplugactx.GetFingerData(),capturesize);
         }
         private void startidentitybtn_Click(object sender, EventArgs e)
         {
@@ -364,8 +368,8 @@ namespace VelreZa
         /// <summary>
         /// Handles every OnCapture event from the plugin. It reads both fingers' data and capture
         /// templates, then sends the templates to the remote service under the id in wscurid,
-        /// building a new SOAP client each time. If wscurid still shows its placeholder, the text
-        /// "current id" is what gets sent. Nothing here catches a failed call, so its exception
+        /// building a new SOAP client each time and closing it. If wscurid still shows its
+        /// placeholder, nothing is sent. Nothing here catches a failed call, so its exception
         /// leaves this handler.
         /// </summary>
         private void wscaptureevnt(object sender, EventArgs e)
@@ -374,9 +378,12 @@ namespace VelreZa
             String rightfgrdata = this.bioplugactx.GetSafeRightFingerData();
             String leftCaptureTemplate = this.bioplugactx.GetSafeLeftCaptureTemplate();
             String rightCaptureTemplate = this.bioplugactx.GetSafeRightCaptureTemplate();
+            if (wscurid.Text == watermark1)
+                return;
             remotebioplugservicereference.BioPluginServiceSoapClient client = new remotebioplugservicereference.BioPluginServiceSoapClient();
             this.resulttextbx.Text= client.Register(leftCaptureTemplate, 1,
                 rightCaptureTemplate, 1, wscurid.Text.ToString(), 1);
+            client.Close();
         }
 
         private void wsenrollbtn_Click(object sender, EventArgs e)

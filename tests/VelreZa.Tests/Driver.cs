@@ -59,8 +59,14 @@ namespace VelreZa.Tests
             if (clicked.Parent.Parent is TabPage)
                 Get<TabControl>("tabControl1").SelectedTab = (TabPage)clicked.Parent.Parent;
             timer.Start();
-            clicked.PerformClick();
-            timer.Dispose();
+            try
+            {
+                clicked.PerformClick();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return shown;
         }
 

@@ -177,11 +177,13 @@ namespace VelreZa.Tests
                 app.Type("textBox1", "3");
                 app.ClickOne("registerbtn");
                 Assert.Equal("id 3: match", app.ClickOne("verifycorbtn"));
-                app.Click("capturebtn");
+                Assert.Equal("0\nsize: 8", app.ClickOne("capturebtn"));
                 Assert.Equal("finger data: match", app.ClickOne("varifyfingerdata"));
                 Environment.SetEnvironmentVariable("BIOPLUG_FINGER", "finger-2");
                 Assert.Equal("id 3: no match", app.ClickOne("varifyquickbtn"));
                 Assert.Equal("id 3: no match", app.ClickOne("varificationbtn"));
+                Assert.Equal("finger data: no match", app.ClickOne("varifyfingerdata"));
+                Assert.Empty(app.Click("identifybtn"));
                 Assert.Equal("finger data: no match", app.ClickOne("varifyfingerdata"));
             }
         }
@@ -219,6 +221,9 @@ namespace VelreZa.Tests
                 app.Type("setnomatchvaltxt", "-1");
                 app.ClickOne("setnomatchvaluebtn");
                 Assert.Empty(app.Click("identifyquick"));
+                app.Type("setnomatchvaltxt", "none");
+                app.ClickOne("setnomatchvaluebtn");
+                Assert.Empty(app.Click("identifybtn"));
                 Assert.Equal(posted, Servers.Attendance.Entries.Count);
             }
         }
@@ -229,8 +234,11 @@ namespace VelreZa.Tests
             Assert.NotNull(Servers.BioPlugin);
             using (Driver app = new Driver())
             {
-                app.Type("wscurid", "ws77");
                 app.Get<ComboBox>("capturemodecombo").SelectedIndex = 0;
+                app.Click("wscapturebtn");
+                Assert.Equal("", app.Get<TextBox>("resulttextbx").Text);
+                Assert.False(Servers.BioPlugin.Templates.ContainsKey("current id"));
+                app.Type("wscurid", "ws77");
                 app.Click("wscapturebtn");
                 Assert.Equal("ID ws77 registered", app.Get<TextBox>("resulttextbx").Text);
                 Assert.Equal(new[] { "template of left finger 0: finger-1", "template of right finger 0: finger-1" }, Servers.BioPlugin.Templates["ws77"]);
