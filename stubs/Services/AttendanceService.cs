@@ -13,7 +13,7 @@ namespace Services
         string AttendanceEntry(string entryDate, string entryTime, string readerId, int id, string registrationNo);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class AttendanceService : IAttendanceService
     {
         public readonly List<string> Entries = new List<string>();

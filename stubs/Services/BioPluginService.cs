@@ -13,7 +13,7 @@ namespace Services
         string Register(string leftTemplate, int leftFinger, string rightTemplate, int rightFinger, string ID, int locationID);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class BioPluginService : BioPluginServiceSoap
     {
         public readonly Dictionary<string, string[]> Templates = new Dictionary<string, string[]>();
