@@ -16,6 +16,12 @@ namespace VelreZa.Tests
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         public readonly Form1 Form = new Form1();
 
+        static Driver()
+        {
+            // As Program.Main does.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         public Driver()
         {
             Environment.SetEnvironmentVariable("BIOPLUG_FINGER", null);
