@@ -67,7 +67,7 @@ namespace VelreZa
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.identifybtn = new System.Windows.Forms.Button();
             this.varificationbtn = new System.Windows.Forms.Button();
-            this.quickidentitybtn = new System.Windows.Forms.Button();
+            this.stopidentitybtn = new System.Windows.Forms.Button();
             this.startidentitybtn = new System.Windows.Forms.Button();
             this.identifyquick = new System.Windows.Forms.Button();
             this.capturegrupbx = new System.Windows.Forms.GroupBox();
@@ -481,7 +481,7 @@ namespace VelreZa
             this.groupBox3.Controls.Add(this.comboBox1);
             this.groupBox3.Controls.Add(this.identifybtn);
             this.groupBox3.Controls.Add(this.varificationbtn);
-            this.groupBox3.Controls.Add(this.quickidentitybtn);
+            this.groupBox3.Controls.Add(this.stopidentitybtn);
             this.groupBox3.Controls.Add(this.startidentitybtn);
             this.groupBox3.Controls.Add(this.identifyquick);
             this.groupBox3.Location = new System.Drawing.Point(305, 104);
@@ -553,15 +553,15 @@ namespace VelreZa
             this.varificationbtn.UseVisualStyleBackColor = true;
             this.varificationbtn.Click += new System.EventHandler(this.varificationbtn_Click);
             // 
-            // quickidentitybtn
+            // stopidentitybtn
             // 
-            this.quickidentitybtn.Location = new System.Drawing.Point(137, 161);
-            this.quickidentitybtn.Name = "quickidentitybtn";
-            this.quickidentitybtn.Size = new System.Drawing.Size(103, 23);
-            this.quickidentitybtn.TabIndex = 8;
-            this.quickidentitybtn.Text = "End Identity";
-            this.quickidentitybtn.UseVisualStyleBackColor = true;
-            this.quickidentitybtn.Click += new System.EventHandler(this.quickidentitybtn_Click);
+            this.stopidentitybtn.Location = new System.Drawing.Point(137, 161);
+            this.stopidentitybtn.Name = "stopidentitybtn";
+            this.stopidentitybtn.Size = new System.Drawing.Size(103, 23);
+            this.stopidentitybtn.TabIndex = 8;
+            this.stopidentitybtn.Text = "End Identity";
+            this.stopidentitybtn.UseVisualStyleBackColor = true;
+            this.stopidentitybtn.Click += new System.EventHandler(this.stopidentitybtn_Click);
             // 
             // startidentitybtn
             // 
@@ -1144,7 +1144,7 @@ namespace VelreZa
         private System.Windows.Forms.Button varifyfingerdata;
         private System.Windows.Forms.Button varificationbtn;
         private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.Button quickidentitybtn;
+        private System.Windows.Forms.Button stopidentitybtn;
         private System.Windows.Forms.Button startidentitybtn;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.GroupBox groupBox5;

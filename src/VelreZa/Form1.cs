@@ -217,7 +217,7 @@ namespace VelreZa
         {
             this.bioplugactx.StartActiveIdentification("0");
         }
-        private void quickidentitybtn_Click(object sender, EventArgs e)
+        private void stopidentitybtn_Click(object sender, EventArgs e)
         {
             this.bioplugactx.StopActiveIdentification();
         }

@@ -203,7 +203,7 @@ namespace VelreZa.Tests
                     Assert.StartsWith("attendance recorded: id 42, registration no 2, at " + DateTime.Now.ToString("yyyy-MM-dd"), app.ClickOne(identify));
                 Assert.Equal(posted + 3, Servers.Attendance.Entries.Count);
                 Assert.Equal("scanner 1 connected, identifying", app.ClickOne("getscannerstatus"));
-                Assert.Empty(app.Click("quickidentitybtn"));
+                Assert.Empty(app.Click("stopidentitybtn"));
                 Assert.Equal("scanner 1 connected, ready", app.ClickOne("getscannerstatus"));
             }
         }
