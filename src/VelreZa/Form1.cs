@@ -14,7 +14,7 @@ namespace VelreZa
         /// These must match the initial Text the designer gives the id boxes, or the placeholders
         /// will not clear on click. A real id equal to either string is treated as a placeholder.
         /// </summary>
-        String watermark1 = "current id",watermark2 = "new id";
+        String curidwatermark = "current id",newidwatermark = "new id";
         public Form1()
         {
             InitializeComponent();
@@ -170,18 +170,18 @@ namespace VelreZa
         /// </summary>
         private void textBox1_Click(object sender, EventArgs e)
         {
-            if (textBox1.Text == watermark1)
+            if (textBox1.Text == curidwatermark)
                 textBox1.Text = "";
             if (textBox2.Text == "")
-                textBox2.Text = watermark2;
+                textBox2.Text = newidwatermark;
         }
 
         private void textBox2_Click(object sender, EventArgs e)
         {
-            if (textBox2.Text == watermark2)
+            if (textBox2.Text == newidwatermark)
                 textBox2.Text = "";
             if (textBox1.Text == "")
-                textBox1.Text = watermark1;
+                textBox1.Text = curidwatermark;
         }
 
         private void cancleregbtn_Click(object sender, EventArgs e)
@@ -223,18 +223,18 @@ namespace VelreZa
         }
         private void unattcurid_Click(object sender, EventArgs e)
         {
-            if (unattcurid.Text == watermark1)
+            if (unattcurid.Text == curidwatermark)
                 unattcurid.Text = "";
             if (unattnewid.Text == "")
-                unattnewid.Text = watermark2;
+                unattnewid.Text = newidwatermark;
         }
 
         private void unattnewid_Click(object sender, EventArgs e)
         {
-            if (unattnewid.Text == watermark2)
+            if (unattnewid.Text == newidwatermark)
                 unattnewid.Text = "";
             if (unattcurid.Text == "")
-                unattcurid.Text = watermark1;
+                unattcurid.Text = curidwatermark;
         }
         private void unattregsingleshort_Click(object sender, EventArgs e)
         {
@@ -338,18 +338,18 @@ namespace VelreZa
 
         private void wscurid_Click(object sender, EventArgs e)
         {
-            if (wscurid.Text == watermark1)
+            if (wscurid.Text == curidwatermark)
                 wscurid.Text = "";
             if (wsnwid.Text == "")
-                wsnwid.Text = watermark2;
+                wsnwid.Text = newidwatermark;
         }
 
         private void wsnwid_Click(object sender, EventArgs e)
         {
-            if (wsnwid.Text == watermark2)
+            if (wsnwid.Text == newidwatermark)
                 wsnwid.Text = "";
             if (wscurid.Text == "")
-                wscurid.Text = watermark1;
+                wscurid.Text = curidwatermark;
         }
         
         private void wscapturebtn_Click(object sender, EventArgs e)
@@ -378,7 +378,7 @@ namespace VelreZa
             String rightfgrdata = this.bioplugactx.GetSafeRightFingerData();
             String leftCaptureTemplate = this.bioplugactx.GetSafeLeftCaptureTemplate();
             String rightCaptureTemplate = this.bioplugactx.GetSafeRightCaptureTemplate();
-            if (wscurid.Text == watermark1)
+            if (wscurid.Text == curidwatermark)
                 return;
             remotebioplugservicereference.BioPluginServiceSoapClient client = new remotebioplugservicereference.BioPluginServiceSoapClient();
             this.resulttextbx.Text= client.Register(leftCaptureTemplate, 1,
