@@ -21,7 +21,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J14_ContractLoadsWithAllKnownTypes()
+        public void ContractLoadsWithAllKnownTypes()
         {
             ChannelFactory<IClassTimeChange> factory = new ChannelFactory<IClassTimeChange>(new BasicHttpBinding(), new EndpointAddress("http://localhost/ClassTimeChange.svc"));
             Assert.NotNull(factory.CreateChannel());
@@ -33,7 +33,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J14_TrainingSystemEntitiesRoundTrip()
+        public void TrainingSystemEntitiesRoundTrip()
         {
             Batch batch = RoundTrip(new Batch
             {

@@ -10,7 +10,7 @@ namespace VelreZa.Tests
     public class Form1Tests
     {
         [Fact]
-        public void J1_StartOpensTheWindowWithItsTabsDeviceAndAttendanceClient()
+        public void StartOpensTheWindowWithItsTabsDeviceAndAttendanceClient()
         {
             string[] tabs = null;
             object client = null, device = null;
@@ -38,7 +38,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J2_ClientStatusAndRecache()
+        public void ClientStatusAndRecache()
         {
             using (Driver app = new Driver())
             {
@@ -52,7 +52,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J3_ScannerStatusCountAndList()
+        public void ScannerStatusCountAndList()
         {
             using (Driver app = new Driver())
             {
@@ -63,7 +63,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J4_ClientSettingsAreHeldAndShown()
+        public void ClientSettingsAreHeldAndShown()
         {
             using (Driver app = new Driver())
             {
@@ -113,7 +113,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J5_ErrorDetailsAfterARefusalAndAfterASuccess()
+        public void ErrorDetailsAfterARefusalAndAfterASuccess()
         {
             using (Driver app = new Driver())
             {
@@ -127,7 +127,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J6_EnrolmentButtonsReportTheDevicesResult()
+        public void EnrolmentButtonsReportTheDevicesResult()
         {
             using (Driver app = new Driver())
             {
@@ -169,7 +169,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J7_VerificationSaysWhetherThePrintOnTheScannerMatches()
+        public void VerificationSaysWhetherThePrintOnTheScannerMatches()
         {
             Assert.NotNull(Servers.BioPlugin);
             using (Driver app = new Driver())
@@ -189,7 +189,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J8_IdentificationPostsAttendanceAndShowsTheAnswer()
+        public void IdentificationPostsAttendanceAndShowsTheAnswer()
         {
             using (Driver app = new Driver())
             {
@@ -229,7 +229,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J9_DoubleCaptureRegistersBothTemplatesUnderTheWebServiceId()
+        public void DoubleCaptureRegistersBothTemplatesUnderTheWebServiceId()
         {
             Assert.NotNull(Servers.BioPlugin);
             using (Driver app = new Driver())
@@ -248,7 +248,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J10_UnattendedResultsAreAppendedToScan()
+        public void UnattendedResultsAreAppendedToScan()
         {
             using (Driver app = new Driver())
             {
@@ -264,7 +264,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J11_SaveImageWritesTheBitmapInTheWorkingDirectory()
+        public void SaveImageWritesTheBitmapInTheWorkingDirectory()
         {
             using (Driver app = new Driver())
             {
@@ -275,7 +275,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J12_IdBoxesClearTheirOwnPlaceholderAndRestoreTheirPartners()
+        public void IdBoxesClearTheirOwnPlaceholderAndRestoreTheirPartners()
         {
             using (Driver app = new Driver())
             {
@@ -296,7 +296,7 @@ namespace VelreZa.Tests
         }
 
         [Fact]
-        public void J13_CenterToScreenCentresTheWindow()
+        public void CenterToScreenCentresTheWindow()
         {
             using (Driver app = new Driver())
             {
